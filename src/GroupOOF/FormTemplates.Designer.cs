@@ -484,7 +484,7 @@ namespace GroupOOF
         private System.Windows.Forms.Button buttonScrollUp;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.ComboBox comboBoxMailBoxes;
+        internal System.Windows.Forms.ComboBox comboBoxMailBoxes;
         private System.Windows.Forms.VScrollBar vScrollBarInside;
         private System.Windows.Forms.VScrollBar vScrollBarOutside;
         public System.Windows.Forms.ContextMenuStrip contextMenuStrip1;

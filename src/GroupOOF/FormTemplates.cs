@@ -253,7 +253,7 @@ namespace GroupOOF
 
         }
 
-        private string ReplaceVar(string s)
+        internal string ReplaceVar(string s)
         {
             string sRet = s;
 

@@ -1,0 +1,77 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using Microsoft.Win32;
+
+namespace GroupOOF.Tests
+{
+    // Starts the program as a user does and hands its windows to a test: each test gets an empty
+    // registry key and its own copy of the stand-in's mailbox file.
+    static class Run
+    {
+        public static readonly string MailboxFile = Path.Combine(Path.GetTempPath(), "groupoof-tests-mailboxes.xml");
+
+        public static void Reset()
+        {
+            Registry.CurrentUser.DeleteSubKeyTree("SOFTWARE\\GarnoVo\\GroupOOF", false);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "mailboxes.xml"), MailboxFile, true);
+            Environment.SetEnvironmentVariable("GROUPOOF_MAILBOXES", MailboxFile);
+        }
+
+        private static Exception err;
+
+        // Program.Main, with job run on its window.
+        public static void Main(Action<Form1> job)
+        {
+            err = null;
+            OnIdle(job);
+            typeof(Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            if (err != null)
+            {
+                ExceptionDispatchInfo.Capture(err).Throw();
+            }
+        }
+
+        // Runs job on the newest window, of type T, when the message loop is next idle, then closes it.
+        public static void OnIdle<T>(Action<T> job) where T : Form
+        {
+            EventHandler idle = null;
+            idle = (s, e) =>
+            {
+                Application.Idle -= idle;
+                T f = (T)Application.OpenForms[Application.OpenForms.Count - 1];
+                try
+                {
+                    job(f);
+                }
+                catch (Exception ex)
+                {
+                    err = err ?? ex;
+                }
+                f.Close();
+            };
+            Application.Idle += idle;
+        }
+
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        // What the stand-in's mailbox file holds for a mailbox.
+        public static string Mailbox(string address, string attribute)
+        {
+            foreach (XElement m in XDocument.Load(MailboxFile).Root.Elements("Mailbox"))
+            {
+                if ((string)m.Attribute("PrimarySmtpAddress") == address)
+                {
+                    return (string)m.Attribute(attribute);
+                }
+            }
+            return null;
+        }
+    }
+}
