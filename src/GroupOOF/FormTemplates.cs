@@ -44,7 +44,7 @@ namespace GroupOOF
 
                 try
                 {
-                    tii = this.contextMenuStrip1.Items[(i + 7)];
+                    tii = this.contextMenuStrip1.Items["toolStripMenuItem" + (i + 6)];
                 }
                 catch { }
 
@@ -58,6 +58,7 @@ namespace GroupOOF
                     }
                     else
                     {
+                        tii.ToolTipText = tii.Text;
                         tii.ToolTipText  = this.ReplaceVar(tii.Text);
                     }
                 }

@@ -1,7 +1,9 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -54,6 +56,83 @@ namespace GroupOOF.Tests
                 });
                 Run.Find<Button>(f, "buttonTemplates").PerformClick();
             });
+        }
+
+        [Fact]
+        public void CustomParameters_SetInForm1_AreInTheTemplatesMenuAndFilledIn()
+        {
+            Run.Main(f =>
+            {
+                Run.Find<TextBox>(f, "textBoxP1").Text = "Ask %%DisplayName.FirstName%%";
+                Run.Find<TextBox>(f, "textBoxP3").Text = "Call 0100";
+                Run.OnIdle<FormTemplates>(ft =>
+                {
+                    ft.comboBoxMailBoxes.SelectedIndex = 1;
+                    ft.richTextBoxInside.Text = "Ask %%DisplayName.FirstName%%. Call 0100";
+
+                    Assert.Equal(new[] { "Ask %%DisplayName.FirstName%%", "Call 0100" },
+                        ft.contextMenuStrip1.Items.Cast<ToolStripItem>().Skip(8).Select(i => i.Text));
+                    Assert.Equal("Ask Jane", ft.contextMenuStrip1.Items[8].ToolTipText);
+                    Assert.Contains("Ask Jane. Call 0100", Run.Find<WebBrowser>(ft, "webBrowserInside").DocumentText);
+                });
+                Run.Find<Button>(f, "buttonTemplates").PerformClick();
+                Run.Find<TextBox>(f, "textBoxP3").Text = string.Empty;
+            });
+            Assert.Equal("Ask %%DisplayName.FirstName%%", Program.ReadReg("P1"));
+            Assert.False(Program.ExistValReg("P3"));
+        }
+
+        [Fact]
+        public void SetOOF_GivesEachCheckedMailboxItsOwnTexts()
+        {
+            Program.WriteReg("Template2Inside", "%%DisplayName.FirstName%% is away. Call 0100");
+            Program.WriteReg("Template2Outside", "Write to %%Email%%.");
+            Run.Main(f =>
+            {
+                Run.Find<TextBox>(f, "textBoxP1").Text = "Call 0100";
+                Run.Find<CheckedListBox>(f, "checkedListBoxMailBoxes").SetItemChecked(1, true);
+                Run.Find<CheckedListBox>(f, "checkedListBoxMailBoxes").SetItemChecked(2, true);
+                Run.Find<ComboBox>(f, "comboBoxTemplate").SelectedIndex = 1;
+                Run.Find<Button>(f, "buttonSetOOF").PerformClick();
+
+                Assert.Equal("Out-of-office set (Enabled, T2) for 2 of 2 mailboxes.", f.textBoxErr.Text);
+                Assert.Equal(Color.Green, f.textBoxErr.ForeColor);
+            });
+            Assert.Equal("Enabled", Run.Mailbox("jane.roe@contoso.com", "AutoReplyState"));
+            Assert.Equal("Jane is away. Call 0100", Run.Mailbox("jane.roe@contoso.com", "InternalMessage"));
+            Assert.Equal("Write to jane.roe@contoso.com.", Run.Mailbox("jane.roe@contoso.com", "ExternalMessage"));
+            Assert.Equal("Reception is away. Call 0100", Run.Mailbox("reception@contoso.com", "InternalMessage"));
+            Assert.Equal("Write to reception@contoso.com.", Run.Mailbox("reception@contoso.com", "ExternalMessage"));
+            Assert.Equal(string.Empty, Run.Mailbox("jdoe@contoso.com", "InternalMessage"));
+        }
+
+        [Fact]
+        public void SetOOF_ReportsNoMailboxCheckedAndEachPowerShellError()
+        {
+            Run.Main(f =>
+            {
+                Run.Find<Button>(f, "buttonSetOOF").PerformClick();
+                Assert.Equal("No mailbox checked.", f.textBoxErr.Text);
+
+                // Jane's mailbox is gone since the list was read; John's replies are on.
+                XDocument doc = XDocument.Load(Run.MailboxFile);
+                doc.Root.Elements().First(m => (string)m.Attribute("DisplayName") == "Jane Roe").Remove();
+                doc.Root.Elements().First().SetAttributeValue("AutoReplyState", "Enabled");
+                doc.Save(Run.MailboxFile);
+
+                for (int i = 0; i < 3; i++)
+                {
+                    Run.Find<CheckedListBox>(f, "checkedListBoxMailBoxes").SetItemChecked(i, true);
+                }
+                Run.Find<CheckBox>(f, "checkBoxEnabled").Checked = false;
+                Run.Find<Button>(f, "buttonSetOOF").PerformClick();
+
+                Assert.Equal(Color.Red, f.textBoxErr.ForeColor);
+                Assert.StartsWith("The operation couldn't be performed because object 'jane.roe@contoso.com' couldn't be found.", f.textBoxErr.Text);
+                Assert.EndsWith("Out-of-office set (Disabled, T1) for 2 of 3 mailboxes.", f.textBoxErr.Text);
+            });
+            Assert.Equal("Disabled", Run.Mailbox("jdoe@contoso.com", "AutoReplyState"));
+            Assert.Equal("Disabled", Run.Mailbox("reception@contoso.com", "AutoReplyState"));
         }
     }
 }
