@@ -23,7 +23,7 @@ namespace Mono.WebKit
         void IWebBrowser.FocusIn(FocusOption focus) => throw Unused;
         void IWebBrowser.FocusOut() => throw Unused;
         void IWebBrowser.Activate() { }
-        void IWebBrowser.Deactivate() { }
+        void IWebBrowser.Deactivate() => throw Unused;
         void IWebBrowser.Resize(int width, int height) { }
         void IWebBrowser.Render(byte[] data) => throw Unused;
         void IWebBrowser.Render(string html) => throw Unused;
@@ -61,17 +61,20 @@ namespace Mono.WebKit
         bool INavigation.Forward() => throw Unused;
         void INavigation.Home() => throw Unused;
         void INavigation.Reload() => throw Unused;
+
+        // WebBrowser.Refresh() clears WebBrowser.Document until LoadFinished: the page is ready at once.
         void INavigation.Reload(ReloadOption option)
         {
             LoadStarted?.Invoke(this, new LoadStartedEventArgs(Blank, string.Empty));
             LoadCommited?.Invoke(this, new LoadCommitedEventArgs(Blank));
             LoadFinished?.Invoke(this, new LoadFinishedEventArgs(Blank));
         }
+
         void INavigation.Stop() => throw Unused;
         void INavigation.Go(int index) => throw Unused;
         void INavigation.Go(int index, bool relative) => throw Unused;
         void INavigation.Go(string url) => throw Unused;
-        void INavigation.Go(string url, LoadFlags flags) => html = string.Empty;
+        void INavigation.Go(string url, LoadFlags flags) => html = string.Empty; // HtmlDocument.OpenNew: a new empty page
         bool INavigation.CanGoBack { get => throw Unused; }
         bool INavigation.CanGoForward { get => throw Unused; }
         int INavigation.HistoryCount { get => throw Unused; }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
@@ -12,7 +13,7 @@ namespace GroupOOF.Tests
     // registry key and its own copy of the stand-in's mailbox file.
     static class Run
     {
-        public static readonly string MailboxFile = Path.Combine(Path.GetTempPath(), "groupoof-tests-mailboxes.xml");
+        public static readonly string MailboxFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "mailboxes.xml");
 
         public static void Reset()
         {
@@ -64,14 +65,8 @@ namespace GroupOOF.Tests
         // What the stand-in's mailbox file holds for a mailbox.
         public static string Mailbox(string address, string attribute)
         {
-            foreach (XElement m in XDocument.Load(MailboxFile).Root.Elements("Mailbox"))
-            {
-                if ((string)m.Attribute("PrimarySmtpAddress") == address)
-                {
-                    return (string)m.Attribute(attribute);
-                }
-            }
-            return null;
+            return (string)XDocument.Load(MailboxFile).Root.Elements("Mailbox")
+                .First(m => (string)m.Attribute("PrimarySmtpAddress") == address).Attribute(attribute);
         }
     }
 }
