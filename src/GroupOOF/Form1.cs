@@ -50,7 +50,16 @@ namespace GroupOOF
         #region PowerShell
         private Collection<PSObject> InvokePS(ref string sErr)
         {
-            Collection<PSObject> res = powerShell.Invoke();
+            Collection<PSObject> res = new Collection<PSObject>();
+
+            try
+            {
+                res = powerShell.Invoke();
+            }
+            catch (Exception ex)
+            {
+                sErr += ex.Message + Environment.NewLine;
+            }
 
             foreach (ErrorRecord er in powerShell.Streams.Error)
             {

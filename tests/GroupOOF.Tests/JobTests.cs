@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -28,6 +29,10 @@ namespace GroupOOF.Tests
                     Run.Find<CheckedListBox>(f, "checkedListBoxMailBoxes").Items.Cast<object>());
                 Assert.Equal(string.Empty, f.textBoxErr.Text);
             });
+
+            // Get-Mailbox fails with a terminating error: the window still opens, with the error.
+            Environment.SetEnvironmentVariable("GROUPOOF_MAILBOXES", Run.MailboxFile + ".gone");
+            Run.Main(f => Assert.StartsWith("Could not find file", f.textBoxErr.Text));
         }
 
         [Fact]
@@ -130,6 +135,16 @@ namespace GroupOOF.Tests
                 Assert.Equal(Color.Red, f.textBoxErr.ForeColor);
                 Assert.StartsWith("The operation couldn't be performed because object 'jane.roe@contoso.com' couldn't be found.", f.textBoxErr.Text);
                 Assert.EndsWith("Out-of-office set (Disabled, T1) for 2 of 3 mailboxes.", f.textBoxErr.Text);
+
+                // Exchange can't be reached: each Set-... fails with a terminating error, and the next click runs alone.
+                File.Delete(Run.MailboxFile);
+                Run.Find<Button>(f, "buttonSetOOF").PerformClick();
+                Assert.StartsWith("Could not find file", f.textBoxErr.Text);
+                Assert.EndsWith("Out-of-office set (Disabled, T1) for 0 of 3 mailboxes.", f.textBoxErr.Text);
+                doc.Save(Run.MailboxFile);
+                Run.Find<Button>(f, "buttonSetOOF").PerformClick();
+                Assert.Equal("The operation couldn't be performed because object 'jane.roe@contoso.com' couldn't be found." + Environment.NewLine
+                    + "Out-of-office set (Disabled, T1) for 2 of 3 mailboxes.", f.textBoxErr.Text);
             });
             Assert.Equal("Disabled", Run.Mailbox("jdoe@contoso.com", "AutoReplyState"));
             Assert.Equal("Disabled", Run.Mailbox("reception@contoso.com", "AutoReplyState"));

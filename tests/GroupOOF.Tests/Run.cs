@@ -27,9 +27,10 @@ namespace GroupOOF.Tests
         // Program.Main, with job run on its window.
         public static void Main(Action<Form1> job)
         {
-            err = null;
-            OnIdle(job);
+            err = new InvalidOperationException("Form1 was not shown.");
+            EventHandler idle = OnIdle<Form1>(f => { err = null; job(f); });
             typeof(Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            Application.Idle -= idle;
             if (err != null)
             {
                 ExceptionDispatchInfo.Capture(err).Throw();
@@ -37,7 +38,7 @@ namespace GroupOOF.Tests
         }
 
         // Runs job on the newest window, of type T, when the message loop is next idle, then closes it.
-        public static void OnIdle<T>(Action<T> job) where T : Form
+        public static EventHandler OnIdle<T>(Action<T> job) where T : Form
         {
             EventHandler idle = null;
             idle = (s, e) =>
@@ -55,6 +56,7 @@ namespace GroupOOF.Tests
                 f.Close();
             };
             Application.Idle += idle;
+            return idle;
         }
 
         public static T Find<T>(Control parent, string name) where T : Control
