@@ -397,7 +397,7 @@ namespace GroupOOF
             this.buttonScrollUp.TabIndex = 68;
             this.buttonScrollUp.Text = "Scroll Up";
             this.buttonScrollUp.UseVisualStyleBackColor = true;
-            this.buttonScrollUp.Click += new System.EventHandler(this.button1_Click);
+            this.buttonScrollUp.Click += new System.EventHandler(this.buttonScrollUp_Click);
             // 
             // label4
             // 

@@ -291,7 +291,7 @@ namespace GroupOOF
         }
 
         #region ScrollingPreview
-        private void button1_Click(object sender, EventArgs e)
+        private void buttonScrollUp_Click(object sender, EventArgs e)
         {
             this.webBrowserInside.Document.Window.ScrollTo(0, 0);
             this.webBrowserOutside.Document.Window.ScrollTo(0, 0);
