@@ -309,9 +309,9 @@ namespace GroupOOF
         {
             
 
-            string csmus = this.comboBoxMailBoxes.Text;
+            string sMailBox = this.comboBoxMailBoxes.Text;
 
-            if(string.IsNullOrEmpty(csmus))
+            if(string.IsNullOrEmpty(sMailBox))
             {
                 this.contextMenuStrip1.Items[0].ToolTipText = "jdoe@contoso.com";
                 this.contextMenuStrip1.Items[1].ToolTipText = "jdoe";
@@ -323,29 +323,29 @@ namespace GroupOOF
             }
             else
             {
-                csmus = csmus.Trim();
-                int ia = csmus.LastIndexOf("<");
+                sMailBox = sMailBox.Trim();
+                int ia = sMailBox.LastIndexOf("<");
 
                 if (ia > -1)
                 {
                     //Set the email address
-                    string esf = csmus.Substring((ia + 1)).Replace(">", "").Trim();
-                    csmus = csmus.Substring(0, ia).Trim();
+                    string sEmail = sMailBox.Substring((ia + 1)).Replace(">", "").Trim();
+                    sMailBox = sMailBox.Substring(0, ia).Trim();
 
-                    this.contextMenuStrip1.Items[0].ToolTipText = esf;
+                    this.contextMenuStrip1.Items[0].ToolTipText = sEmail;
 
-                    System.Net.Mail.MailAddress dd = new System.Net.Mail.MailAddress(esf);
-                    this.contextMenuStrip1.Items[1].ToolTipText = dd.User;
-                    this.contextMenuStrip1.Items[2].ToolTipText = dd.Host;
+                    System.Net.Mail.MailAddress mailAddress = new System.Net.Mail.MailAddress(sEmail);
+                    this.contextMenuStrip1.Items[1].ToolTipText = mailAddress.User;
+                    this.contextMenuStrip1.Items[2].ToolTipText = mailAddress.Host;
 
                     //Set the DisplayName
-                    this.contextMenuStrip1.Items[4].ToolTipText = csmus;
+                    this.contextMenuStrip1.Items[4].ToolTipText = sMailBox;
 
                     string tmps = string.Empty;
 
                     try
                     {
-                        tmps = csmus.Split(null)[0].Trim();
+                        tmps = sMailBox.Split(null)[0].Trim();
                     }
                     catch { }
 
@@ -355,7 +355,7 @@ namespace GroupOOF
 
                     try
                     {
-                        tmps = csmus.Split(null)[1].Trim();
+                        tmps = sMailBox.Split(null)[1].Trim();
                     }
                     catch { }
 
