@@ -21,9 +21,6 @@ namespace GroupOOF
                 this.comboBoxMailBoxes.Items.AddRange(itms);
             }
 
-            string sErr = string.Empty;
-            string sAlias = string.Empty;
-
             webBrowserInside.DocumentText = richTextBoxInside.Text;
             webBrowserOutside.DocumentText = richTextBoxOutside.Text;
 
